@@ -19,14 +19,14 @@ namespace WpfApplication4
             winformshost.Child = control;
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void ViewButton_Click(object sender, RoutedEventArgs e)
         {
 
             // The text goes to LoadImage as typed, with no check for an empty path.
             control.ViewFile(textbox.Text);
         }
 
-        private void Button_Click_1(object sender, RoutedEventArgs e)
+        private void PrintButton_Click(object sender, RoutedEventArgs e)
         {
             control.print();
         }
