@@ -7,7 +7,7 @@ namespace WpfApplication4
     /// <summary>
     /// Interaction logic for MainWindow.xaml
     /// </summary>
-    public partial class MainWindow : System.Windows.Window
+    public partial class MainWindow : Window
     {
         private WinFormsControl control;
         public MainWindow()
@@ -21,7 +21,6 @@ namespace WpfApplication4
 
         private void ViewButton_Click(object sender, RoutedEventArgs e)
         {
-
             // The text goes to LoadImage as typed, with no check for an empty path.
             control.ViewFile(textbox.Text);
         }
