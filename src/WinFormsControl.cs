@@ -6,18 +6,10 @@ namespace WpfApplication4
 {
     public partial class WinFormsControl : UserControl
     {
-
-
-
-
         public WinFormsControl()
         {
             InitializeComponent();
-
-
         }
-
-
 
         public void ViewFile(string filepath)
         {
@@ -26,23 +18,19 @@ namespace WpfApplication4
             // than the previous image.
             ieViewer.Image.ApplyFilter(IEImage.PresetFilter.Blur);
             ieViewer.EnableHandScroll = false;
-            ieViewer.InternalCursor = 1779L;
+            ieViewer.InternalCursor = 1779;
             ieViewer.EnableZoomOnSelect = true;
             ieViewer.MouseWheelAction = IEViewer.MouseWheelActions.ZoomInOut;
-
 
             ieViewer.UpdateImage();
             ieViewer.Update();
             ieViewer.Show();
         }
 
-
         public void print()
         {
-
             // Prints the image as held now, blur included, with no preview step.
             ieViewer.Image.PrintPreviewDialog(IEImage.PrintDialogs.PrintWOPreview);
-
         }
     }
 }
